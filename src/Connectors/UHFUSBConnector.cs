@@ -1,0 +1,29 @@
+using DeviceConnections;
+
+namespace UHFUSBConnectorForm
+{
+    /// <summary>
+    /// UHF USB reader whose COM port already arrives as a string and is kept unchanged.
+    /// </summary>
+    public class UHFUSBConnector : DeviceConnection
+    {
+        public UHFUSBConnector(string idDevice, string name, string location, string COMPort, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
+            : base(
+                idDevice,
+                name,
+                location,
+                timeDevice,
+                accessDevice,
+                deleteMovimentsAfterImport,
+                isIntegrated,
+                needCardConversion,
+                needSentTwoCards,
+                numberToAddTwoCards,
+                useGroups)
+        {
+            this.COMPort = COMPort;
+        }
+
+        public string COMPort { get; }
+    }
+}

@@ -1,0 +1,47 @@
+using DeviceConnections;
+
+namespace ZkIClockWorkCodeConnectorForm
+{
+    /// <summary>
+    /// ZK iClock terminal with work codes, with the same layout as ZkIClockConnectorForm.
+    /// </summary>
+    public class ZkIClockWorkCodeConnectorForm : DeviceConnection
+    {
+        public ZkIClockWorkCodeConnectorForm(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber, bool timeDevice, bool accessDevice, bool isAdms, string serialNumber, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
+            : base(
+                idDevice,
+                name,
+                location,
+                timeDevice,
+                accessDevice,
+                deleteMovimentsAfterImport,
+                isIntegrated,
+                needCardConversion,
+                needSentTwoCards,
+                numberToAddTwoCards,
+                useGroups)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+            IsAdms = isAdms;
+            SerialNumber = serialNumber;
+        }
+
+        public int Password { get; }
+
+        public string Ip { get; }
+
+        public int Port { get; }
+
+        public bool Enable { get; }
+
+        public int MachineNumber { get; }
+
+        public bool IsAdms { get; }
+
+        public string SerialNumber { get; }
+    }
+}

@@ -1,0 +1,41 @@
+using DeviceConnections;
+
+namespace ZK_USB_V10
+{
+    /// <summary>
+    /// ZK USB reader of the V10 line, which still keeps the ip and port its factory takes.
+    /// </summary>
+    public class ZkUSB_v10_Connector : DeviceConnection
+    {
+        public ZkUSB_v10_Connector(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
+            : base(
+                idDevice,
+                name,
+                location,
+                timeDevice,
+                accessDevice,
+                deleteMovimentsAfterImport,
+                isIntegrated,
+                needCardConversion,
+                needSentTwoCards,
+                numberToAddTwoCards,
+                useGroups)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+        }
+
+        public int Password { get; }
+
+        public string Ip { get; }
+
+        public int Port { get; }
+
+        public bool Enable { get; }
+
+        public int MachineNumber { get; }
+    }
+}
