@@ -3,12 +3,12 @@ using DeviceConnections;
 namespace MarktraceNewDeviceConnector
 {
     /// <summary>
-    /// Marktrace device holding serial settings (comPort, bountRate) and network settings (tcp_port,
+    /// Marktrace device holding serial settings (comPort, bountRate) and network settings (tcpPort,
     /// ip) together.
     /// </summary>
     public class MarktraceDeviceConnector : DeviceConnection
     {
-        public MarktraceDeviceConnector(string idDevice, string name, string location, int comPort, int bountRate, int tcp_port, string ip, bool enable, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
+        public MarktraceDeviceConnector(string idDevice, string name, string location, int comPort, int bountRate, int tcpPort, string ip, bool enable, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
             : base(
                 idDevice,
                 name,
@@ -24,7 +24,7 @@ namespace MarktraceNewDeviceConnector
         {
             ComPort = comPort;
             BountRate = bountRate;
-            Tcp_port = tcp_port;
+            TcpPort = tcpPort;
             Ip = ip;
             Enable = enable;
         }
@@ -33,7 +33,7 @@ namespace MarktraceNewDeviceConnector
 
         public int BountRate { get; }
 
-        public int Tcp_port { get; }
+        public int TcpPort { get; }
 
         public string Ip { get; }
 

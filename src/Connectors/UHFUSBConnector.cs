@@ -7,7 +7,7 @@ namespace UHFUSBConnectorForm
     /// </summary>
     public class UHFUSBConnector : DeviceConnection
     {
-        public UHFUSBConnector(string idDevice, string name, string location, string COMPort, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
+        public UHFUSBConnector(string idDevice, string name, string location, string comPort, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups)
             : base(
                 idDevice,
                 name,
@@ -21,9 +21,9 @@ namespace UHFUSBConnectorForm
                 numberToAddTwoCards,
                 useGroups)
         {
-            this.COMPort = COMPort;
+            ComPort = comPort;
         }
 
-        public string COMPort { get; }
+        public string ComPort { get; }
     }
 }

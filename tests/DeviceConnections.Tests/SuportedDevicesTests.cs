@@ -183,7 +183,7 @@ namespace DeviceConnections.Tests
         {
             AssertHolds<UHFUSBConnectorForm.UHFUSBConnector>(
                 SuportedDevices.UHFUSBConnector(Id, "Gate 1", "Lobby", "COM4", true, false, true, false, true, false, 7, true),
-                new { COMPort = "COM4" });
+                new { ComPort = "COM4" });
         }
 
         [Fact]
@@ -222,7 +222,7 @@ namespace DeviceConnections.Tests
         {
             AssertHolds<MarktraceNewDeviceConnector.MarktraceDeviceConnector>(
                 SuportedDevices.MarktraceNEWDeviceConnector(Id, "Gate 1", "Lobby", 2, 9600, 4001, "127.0.0.1", false, true, false, true, false, true, false, 7, true),
-                new { ComPort = 2, BountRate = 9600, Tcp_port = 4001, Ip = "127.0.0.1", Enable = false });
+                new { ComPort = 2, BountRate = 9600, TcpPort = 4001, Ip = "127.0.0.1", Enable = false });
         }
     }
 }
